@@ -9,7 +9,7 @@ namespace Image_MHXX_ImgFile {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Resource_AmrImgF {
+    internal partial class Resource_AmrImgF {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

@@ -8,7 +8,7 @@ namespace Image_MHXX_ImgFile {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class Resource_AmrImgM {
+    internal partial class Resource_AmrImgM {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
